@@ -27,7 +27,7 @@ public partial class movingflipper : MonoBehaviour
 			isKeyDown = true;
 			print("KEYDOWN!");
 		}
-		if(Input.GetKeyUp(KeyCode.RightControl)){
+		if(Input.GetKeyUp(KeyCode.RightControl) && (isMoving || isUp)){
 			isMoving = true;
 			isKeyDown = false;
 			print("KEYDOWN!");

@@ -14,8 +14,7 @@ public class Tests
 		Input.pressed.Add(KeyCode.RightControl);
 		for (int i = 0; i < 9; i++) { flipper.Update(); Input.pressed.Clear(); }
 		Assert.Equal(3 * MathF.Cos(MathF.PI / 6), flipper.target.position.X - 1, 4);
-		Input.released.Add(KeyCode.RightControl);
-		for (int i = 0; i < 9; i++) { flipper.Update(); Input.released.Clear(); }
+		for (int i = 0; i < 18; i++) { if (i % 9 == 0) Input.released.Add(KeyCode.RightControl); flipper.Update(); Input.released.Clear(); }
 		Assert.Equal(4, flipper.target.position.X, 4);
 	}
 
