@@ -13,7 +13,7 @@ public partial class spawnball : MonoBehaviour
 		if(runOnce){
 			if(Input.GetKeyUp(KeyCode.RightControl) || Input.GetKeyUp(KeyCode.M) || Input.GetKeyUp(KeyCode.Mouse1)){
 				runOnce = false;
-				ball.rigidbody.position = new Vector3(-1*(23.26345f), 4.15471f, 5);
+				ball.rigidbody.position = new Vector3(-23.26345f, 4.15471f, 5);
 				ball.rigidbody.velocity = new Vector3(20, 20, 0);
 			}
 			
